@@ -92,6 +92,8 @@ namespace Lormebex.Common
 		}
 
 		#region Component Designer generated code
+		// The buttons are as high as the selector, 16 px: only a small flat font leaves room for
+		// their text under Mono.
 		private void InitializeComponent()
 		{
 			this.SelectorLabel = new System.Windows.Forms.Label();
