@@ -9,6 +9,7 @@ namespace Lormebex.Printing
 	/// </summary>
 	public class Render
 	{
+		// 12 pt: below about that, Mono draws no underline, and the findings must show underlined.
 		public static readonly System.Drawing.Font DefaultFont = new System.Drawing.Font("Microsoft Sans Serif", 12f);
 		public static readonly System.Drawing.Font DefaultUnderlineFont = new System.Drawing.Font(DefaultFont, FontStyle.Underline);
 
