@@ -51,11 +51,13 @@ namespace Lormebex.Tests
 
 		public static bool TakieSame(Bitmap a, Bitmap b)
 		{
+			if (a.Size != b.Size)
+				return false;
 			for (int x = 0; x < a.Width; x++)
 				for (int y = 0; y < a.Height; y++)
 					if (a.GetPixel(x, y) != b.GetPixel(x, y))
 						return false;
-			return a.Size == b.Size;
+			return true;
 		}
 
 		public void Dispose()
