@@ -37,6 +37,15 @@ namespace Lormebex.Tests
 		{
 			using (TestoweOkno okno = new TestoweOkno())
 			{
+				// The first line wraps in the window just before its line break.
+				okno.Page3.HansmanCRLCheckBox.Checked = true;
+				TestoweOkno.Kliknij(okno.Okno, "RaportButton");
+				OknoRaportu zawiniety = (OknoRaportu)Application.OpenForms[Application.OpenForms.Count - 1];
+				Assert.StartsWith("Wiek ciążowy na podstawie CRL = 0\u00A0mm, co odpowiada (Hadlock) , (Hansman) \nWiek ciążowy na podstawie BPD",
+					TestoweOkno.Znajdz<RichTextBox>(zawiniety, "RaportText").Text);
+				zawiniety.Close();
+				okno.Page3.HansmanCRLCheckBox.Checked = false;
+
 				Wypelnij(okno.Page3);
 				TestoweOkno.Kliknij(okno.Okno, "RaportButton");
 				OknoRaportu raport = (OknoRaportu)Application.OpenForms[Application.OpenForms.Count - 1];

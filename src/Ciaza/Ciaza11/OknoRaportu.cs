@@ -43,13 +43,17 @@ namespace Lormebex.Ciaza.Ciaza11
 		{
 			// The fonts are set once the window is shown: Mono's RichTextBox shows the fonts of runs
 			// set before that in its own font. The whole text goes in first, then each run's own
-			// stretch of it takes the run's font.
+			// stretch of it takes the run's font. A line break shows no text, so it takes none: Mono's
+			// RichTextBox throws when a line break after a wrapped line is given a font.
 			RaportText.Text = render.Text;
 			int poczatek = 0;
 			foreach (Fragment fragment in render.Fragmenty)
 			{
-				RaportText.Select(poczatek, fragment.Tekst.Length);
-				RaportText.SelectionFont = fragment.Czcionka;
+				if (fragment.Tekst != "\n")
+				{
+					RaportText.Select(poczatek, fragment.Tekst.Length);
+					RaportText.SelectionFont = fragment.Czcionka;
+				}
 				poczatek += fragment.Tekst.Length;
 			}
 			RaportText.Select(0, 0);
