@@ -8,14 +8,14 @@ namespace Lormebex.Tests
 	public class WykresTests
 	{
 		/// <summary>
-		/// An NT chart of the program's size holding the given points, named as in a single pregnancy.
+		/// An NT chart of the program's size holding the given points, each named after its embryo.
 		/// </summary>
 		private static Bitmap Wzor(params PointF[] punkty)
 		{
 			NTWykres wykres = new NTWykres(224, 176);
 			wykres.Okno();
 			for (int i = 0; i < punkty.Length; i++)
-				wykres.InsertPoint(punkty[i], "", i);
+				wykres.InsertPoint(punkty[i], "Zarodek " + (i + 1).ToString(), i);
 			return wykres.Rysuj();
 		}
 

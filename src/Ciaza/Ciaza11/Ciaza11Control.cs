@@ -34,7 +34,7 @@ namespace Lormebex.Ciaza.Ciaza11
 			Page3.ZarodekSelector.ChildDataType = typeof(ZarodekDataModule);
 			Page3.ZarodekSelector.DataList = new List<AbstractDataModule>();
 			Page3.ZarodekSelector.DataList.Add(zarodek);
-			Page4.WykresNT.InsertPoint(new System.Drawing.PointF(0, 0), "", 0);
+			Page4.WykresNT.InsertPoint(new System.Drawing.PointF(0, 0), "Zarodek 1", 0);
 		}
 
 		#region Component Designer generated code
